@@ -1,0 +1,708 @@
+namespace SalesAndMonitoring.Database
+{
+    using System;
+using System.ComponentModel;
+using System.Data.EntityClient;
+using System.Data.Objects;
+using System.Data.Objects.DataClasses;
+using System.Runtime.Serialization;
+using System.Xml.Serialization;
+
+    [EdmEntityTypeAttribute(NamespaceName="SalesAndMonitoringModel", Name="Order")]
+    [Serializable()]
+    [DataContractAttribute(IsReference=true)]
+    public class Order : EntityObject
+    {
+        public static Order CreateOrder(int orderID)
+        {
+            Order order = new Order();
+            order.OrderID = orderID;
+            return order;
+        }
+
+        [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [DataMemberAttribute()]
+        public int OrderID {
+            get {
+                return _OrderID;
+            }
+            set {
+                if ((_OrderID != value)) {
+                    this.ReportPropertyChanging("OrderID");
+                    _OrderID = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("OrderID");
+                }
+            }
+        }
+        private int _OrderID;
+        #region Primitive Properties
+        
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public Nullable<int> CustomerID {
+            get {
+                return _CustomerID;
+            }
+            set {
+                this.ReportPropertyChanging("CustomerID");
+                _CustomerID = StructuralObject.SetValidValue(value);
+                this.ReportPropertyChanged("CustomerID");
+            }
+        }
+        private Nullable<int> _CustomerID;
+        
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public Nullable<int> EmployeeID {
+            get {
+                return _EmployeeID;
+            }
+            set {
+                this.ReportPropertyChanging("EmployeeID");
+                _EmployeeID = StructuralObject.SetValidValue(value);
+                this.ReportPropertyChanged("EmployeeID");
+            }
+        }
+        private Nullable<int> _EmployeeID;
+        
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public Nullable<System.DateTime> OrderDate {
+            get {
+                return _OrderDate;
+            }
+            set {
+                this.ReportPropertyChanging("OrderDate");
+                _OrderDate = StructuralObject.SetValidValue(value);
+                this.ReportPropertyChanged("OrderDate");
+            }
+        }
+        private Nullable<System.DateTime> _OrderDate;
+        
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public Nullable<System.DateTime> RequiredDate {
+            get {
+                return _RequiredDate;
+            }
+            set {
+                this.ReportPropertyChanging("RequiredDate");
+                _RequiredDate = StructuralObject.SetValidValue(value);
+                this.ReportPropertyChanged("RequiredDate");
+            }
+        }
+        private Nullable<System.DateTime> _RequiredDate;
+        
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public Nullable<System.DateTime> DeliveryDate {
+            get {
+                return _DeliveryDate;
+            }
+            set {
+                this.ReportPropertyChanging("DeliveryDate");
+                _DeliveryDate = StructuralObject.SetValidValue(value);
+                this.ReportPropertyChanged("DeliveryDate");
+            }
+        }
+        private Nullable<System.DateTime> _DeliveryDate;
+        
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public Nullable<System.DateTime> BillingDate {
+            get {
+                return _BillingDate;
+            }
+            set {
+                this.ReportPropertyChanging("BillingDate");
+                _BillingDate = StructuralObject.SetValidValue(value);
+                this.ReportPropertyChanged("BillingDate");
+            }
+        }
+        private Nullable<System.DateTime> _BillingDate;
+        
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public string DeliveryAddress {
+            get {
+                return _DeliveryAddress;
+            }
+            set {
+                this.ReportPropertyChanging("DeliveryAddress");
+                _DeliveryAddress = StructuralObject.SetValidValue(value, true);
+                this.ReportPropertyChanged("DeliveryAddress");
+            }
+        }
+        private string _DeliveryAddress;
+        
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public string CustomerName {
+            get {
+                return _CustomerName;
+            }
+            set {
+                this.ReportPropertyChanging("CustomerName");
+                _CustomerName = StructuralObject.SetValidValue(value, true);
+                this.ReportPropertyChanged("CustomerName");
+            }
+        }
+        private string _CustomerName;
+        
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public Nullable<int> Term {
+            get {
+                return _Term;
+            }
+            set {
+                this.ReportPropertyChanging("Term");
+                _Term = StructuralObject.SetValidValue(value);
+                this.ReportPropertyChanged("Term");
+            }
+        }
+        private Nullable<int> _Term;
+        
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public Nullable<bool> IsPaid {
+            get {
+                return _IsPaid;
+            }
+            set {
+                this.ReportPropertyChanging("IsPaid");
+                _IsPaid = StructuralObject.SetValidValue(value);
+                this.ReportPropertyChanged("IsPaid");
+            }
+        }
+        private Nullable<bool> _IsPaid;
+
+        #endregion
+
+        #region Navigation Properties
+        
+        [XmlIgnoreAttribute()]
+        [SoapIgnoreAttribute()]
+        [DataMemberAttribute()]
+        [EdmRelationshipNavigationPropertyAttribute("SalesAndMonitoringModel", "FK_Orders_Customers", "Customer")]
+        public Customer Customer {
+            get {
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Customer>("SalesAndMonitoringModel.FK_Orders_Customers", "Customer").Value;
+            }
+            set {
+                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Customer>("SalesAndMonitoringModel.FK_Orders_Customers", "Customer").Value = value;
+            }
+        }
+        [BrowsableAttribute(false)]
+        [DataMemberAttribute()]
+        public EntityReference<Customer> CustomerReference {
+            get {
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Customer>("SalesAndMonitoringModel.FK_Orders_Customers", "Customer");
+            }
+            set {
+                if ((value != null)) {
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Customer>("SalesAndMonitoringModel.FK_Orders_Customers", "Customer", value);
+                }
+            }
+        }
+        
+        [XmlIgnoreAttribute()]
+        [SoapIgnoreAttribute()]
+        [DataMemberAttribute()]
+        [EdmRelationshipNavigationPropertyAttribute("SalesAndMonitoringModel", "FK_Orders_Employees", "Employee")]
+        public Employee Employee {
+            get {
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Employee>("SalesAndMonitoringModel.FK_Orders_Employees", "Employee").Value;
+            }
+            set {
+                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Employee>("SalesAndMonitoringModel.FK_Orders_Employees", "Employee").Value = value;
+            }
+        }
+        [BrowsableAttribute(false)]
+        [DataMemberAttribute()]
+        public EntityReference<Employee> EmployeeReference {
+            get {
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Employee>("SalesAndMonitoringModel.FK_Orders_Employees", "Employee");
+            }
+            set {
+                if ((value != null)) {
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Employee>("SalesAndMonitoringModel.FK_Orders_Employees", "Employee", value);
+                }
+            }
+        }
+        
+        [XmlIgnoreAttribute()]
+        [SoapIgnoreAttribute()]
+        [DataMemberAttribute()]
+        [EdmRelationshipNavigationPropertyAttribute("SalesAndMonitoringModel", "FK_Payment_Orders", "Payment")]
+        public EntityCollection<Payment> Payments {
+            get {
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Payment>("SalesAndMonitoringModel.FK_Payment_Orders", "Payment");
+            }
+            set {
+                if ((value != null)) {
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Payment>("SalesAndMonitoringModel.FK_Payment_Orders", "Payment", value);
+                }
+            }
+        }
+        
+        [XmlIgnoreAttribute()]
+        [SoapIgnoreAttribute()]
+        [DataMemberAttribute()]
+        [EdmRelationshipNavigationPropertyAttribute("SalesAndMonitoringModel", "FK_Order_Details_Orders", "Order_Detail")]
+        public EntityCollection<Order_Detail> Order_Details {
+            get {
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Order_Detail>("SalesAndMonitoringModel.FK_Order_Details_Orders", "Order_Detail");
+            }
+            set {
+                if ((value != null)) {
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Order_Detail>("SalesAndMonitoringModel.FK_Order_Details_Orders", "Order_Detail", value);
+                }
+            }
+        }
+
+        #endregion
+    }
+    
+    [EdmEntityTypeAttribute(NamespaceName="SalesAndMonitoringModel", Name="Order_Detail")]
+    [Serializable()]
+    [DataContractAttribute(IsReference=true)]
+    public class Order_Detail : EntityObject
+    {
+        public static Order_Detail CreateOrder_Detail(int orderDetailID, short quantity)
+        {
+            Order_Detail order_Detail = new Order_Detail();
+            order_Detail.OrderDetailID = orderDetailID;
+            order_Detail.Quantity = quantity;
+            return order_Detail;
+        }
+
+        [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [DataMemberAttribute()]
+        public int OrderDetailID {
+            get {
+                return _OrderDetailID;
+            }
+            set {
+                if ((_OrderDetailID != value)) {
+                    this.ReportPropertyChanging("OrderDetailID");
+                    _OrderDetailID = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("OrderDetailID");
+                }
+            }
+        }
+        private int _OrderDetailID;
+        #region Primitive Properties
+        
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public Nullable<int> OrderlID {
+            get {
+                return _OrderlID;
+            }
+            set {
+                this.ReportPropertyChanging("OrderlID");
+                _OrderlID = StructuralObject.SetValidValue(value);
+                this.ReportPropertyChanged("OrderlID");
+            }
+        }
+        private Nullable<int> _OrderlID;
+        
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public Nullable<int> ProductID {
+            get {
+                return _ProductID;
+            }
+            set {
+                this.ReportPropertyChanging("ProductID");
+                _ProductID = StructuralObject.SetValidValue(value);
+                this.ReportPropertyChanged("ProductID");
+            }
+        }
+        private Nullable<int> _ProductID;
+        
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public Nullable<decimal> UnitPrice {
+            get {
+                return _UnitPrice;
+            }
+            set {
+                this.ReportPropertyChanging("UnitPrice");
+                _UnitPrice = StructuralObject.SetValidValue(value);
+                this.ReportPropertyChanged("UnitPrice");
+            }
+        }
+        private Nullable<decimal> _UnitPrice;
+        
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [DataMemberAttribute()]
+        public short Quantity {
+            get {
+                return _Quantity;
+            }
+            set {
+                this.ReportPropertyChanging("Quantity");
+                _Quantity = StructuralObject.SetValidValue(value);
+                this.ReportPropertyChanged("Quantity");
+            }
+        }
+        private short _Quantity;
+        
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public Nullable<float> Discount {
+            get {
+                return _Discount;
+            }
+            set {
+                this.ReportPropertyChanging("Discount");
+                _Discount = StructuralObject.SetValidValue(value);
+                this.ReportPropertyChanged("Discount");
+            }
+        }
+        private Nullable<float> _Discount;
+        
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public Nullable<bool> IsVoid {
+            get {
+                return _IsVoid;
+            }
+            set {
+                this.ReportPropertyChanging("IsVoid");
+                _IsVoid = StructuralObject.SetValidValue(value);
+                this.ReportPropertyChanged("IsVoid");
+            }
+        }
+        private Nullable<bool> _IsVoid;
+        
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public Nullable<bool> IsReturn {
+            get {
+                return _IsReturn;
+            }
+            set {
+                this.ReportPropertyChanging("IsReturn");
+                _IsReturn = StructuralObject.SetValidValue(value);
+                this.ReportPropertyChanged("IsReturn");
+            }
+        }
+        private Nullable<bool> _IsReturn;
+
+        #endregion
+
+        #region Navigation Properties
+        
+        [XmlIgnoreAttribute()]
+        [SoapIgnoreAttribute()]
+        [DataMemberAttribute()]
+        [EdmRelationshipNavigationPropertyAttribute("SalesAndMonitoringModel", "FK_Order_Details_Orders", "Order")]
+        public Order Order {
+            get {
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Order>("SalesAndMonitoringModel.FK_Order_Details_Orders", "Order").Value;
+            }
+            set {
+                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Order>("SalesAndMonitoringModel.FK_Order_Details_Orders", "Order").Value = value;
+            }
+        }
+        [BrowsableAttribute(false)]
+        [DataMemberAttribute()]
+        public EntityReference<Order> OrderReference {
+            get {
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Order>("SalesAndMonitoringModel.FK_Order_Details_Orders", "Order");
+            }
+            set {
+                if ((value != null)) {
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Order>("SalesAndMonitoringModel.FK_Order_Details_Orders", "Order", value);
+                }
+            }
+        }
+        
+        [XmlIgnoreAttribute()]
+        [SoapIgnoreAttribute()]
+        [DataMemberAttribute()]
+        [EdmRelationshipNavigationPropertyAttribute("SalesAndMonitoringModel", "FK_Order_Details_Products", "Product")]
+        public Product Product {
+            get {
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Product>("SalesAndMonitoringModel.FK_Order_Details_Products", "Product").Value;
+            }
+            set {
+                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Product>("SalesAndMonitoringModel.FK_Order_Details_Products", "Product").Value = value;
+            }
+        }
+        [BrowsableAttribute(false)]
+        [DataMemberAttribute()]
+        public EntityReference<Product> ProductReference {
+            get {
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Product>("SalesAndMonitoringModel.FK_Order_Details_Products", "Product");
+            }
+            set {
+                if ((value != null)) {
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Product>("SalesAndMonitoringModel.FK_Order_Details_Products", "Product", value);
+                }
+            }
+        }
+
+        #endregion
+    }
+    
+    [EdmEntityTypeAttribute(NamespaceName="SalesAndMonitoringModel", Name="Payment")]
+    [Serializable()]
+    [DataContractAttribute(IsReference=true)]
+    public class Payment : EntityObject
+    {
+        public static Payment CreatePayment(int id)
+        {
+            Payment payment = new Payment();
+            payment.ID = id;
+            return payment;
+        }
+
+        [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [DataMemberAttribute()]
+        public int ID {
+            get {
+                return _ID;
+            }
+            set {
+                if ((_ID != value)) {
+                    this.ReportPropertyChanging("ID");
+                    _ID = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("ID");
+                }
+            }
+        }
+        private int _ID;
+        #region Primitive Properties
+        
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public Nullable<int> InvoiceID {
+            get {
+                return _InvoiceID;
+            }
+            set {
+                this.ReportPropertyChanging("InvoiceID");
+                _InvoiceID = StructuralObject.SetValidValue(value);
+                this.ReportPropertyChanged("InvoiceID");
+            }
+        }
+        private Nullable<int> _InvoiceID;
+        
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public Nullable<decimal> AmountPaid {
+            get {
+                return _AmountPaid;
+            }
+            set {
+                this.ReportPropertyChanging("AmountPaid");
+                _AmountPaid = StructuralObject.SetValidValue(value);
+                this.ReportPropertyChanged("AmountPaid");
+            }
+        }
+        private Nullable<decimal> _AmountPaid;
+        
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public Nullable<decimal> Balance {
+            get {
+                return _Balance;
+            }
+            set {
+                this.ReportPropertyChanging("Balance");
+                _Balance = StructuralObject.SetValidValue(value);
+                this.ReportPropertyChanged("Balance");
+            }
+        }
+        private Nullable<decimal> _Balance;
+
+        #endregion
+
+        #region Navigation Properties
+        
+        [XmlIgnoreAttribute()]
+        [SoapIgnoreAttribute()]
+        [DataMemberAttribute()]
+        [EdmRelationshipNavigationPropertyAttribute("SalesAndMonitoringModel", "FK_Payment_Orders", "Order")]
+        public Order Order {
+            get {
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Order>("SalesAndMonitoringModel.FK_Payment_Orders", "Order").Value;
+            }
+            set {
+                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Order>("SalesAndMonitoringModel.FK_Payment_Orders", "Order").Value = value;
+            }
+        }
+        [BrowsableAttribute(false)]
+        [DataMemberAttribute()]
+        public EntityReference<Order> OrderReference {
+            get {
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Order>("SalesAndMonitoringModel.FK_Payment_Orders", "Order");
+            }
+            set {
+                if ((value != null)) {
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Order>("SalesAndMonitoringModel.FK_Payment_Orders", "Order", value);
+                }
+            }
+        }
+
+        #endregion
+    }
+    
+    [EdmEntityTypeAttribute(NamespaceName="SalesAndMonitoringModel", Name="Privilege_tbl")]
+    [Serializable()]
+    [DataContractAttribute(IsReference=true)]
+    public class Privilege_tbl : EntityObject
+    {
+        public static Privilege_tbl CreatePrivilege_tbl(int id, int privilegeID)
+        {
+            Privilege_tbl privilege_tbl = new Privilege_tbl();
+            privilege_tbl.ID = id;
+            privilege_tbl.PrivilegeID = privilegeID;
+            return privilege_tbl;
+        }
+
+        [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [DataMemberAttribute()]
+        public int ID {
+            get {
+                return _ID;
+            }
+            set {
+                if ((_ID != value)) {
+                    this.ReportPropertyChanging("ID");
+                    _ID = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("ID");
+                }
+            }
+        }
+        private int _ID;
+        #region Primitive Properties
+        
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [DataMemberAttribute()]
+        public int PrivilegeID {
+            get {
+                return _PrivilegeID;
+            }
+            set {
+                this.ReportPropertyChanging("PrivilegeID");
+                _PrivilegeID = StructuralObject.SetValidValue(value);
+                this.ReportPropertyChanged("PrivilegeID");
+            }
+        }
+        private int _PrivilegeID;
+        
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public Nullable<int> DbID {
+            get {
+                return _DbID;
+            }
+            set {
+                this.ReportPropertyChanging("DbID");
+                _DbID = StructuralObject.SetValidValue(value);
+                this.ReportPropertyChanged("DbID");
+            }
+        }
+        private Nullable<int> _DbID;
+        
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public Nullable<int> UserID {
+            get {
+                return _UserID;
+            }
+            set {
+                this.ReportPropertyChanging("UserID");
+                _UserID = StructuralObject.SetValidValue(value);
+                this.ReportPropertyChanged("UserID");
+            }
+        }
+        private Nullable<int> _UserID;
+
+        #endregion
+
+        #region Navigation Properties
+        
+        [XmlIgnoreAttribute()]
+        [SoapIgnoreAttribute()]
+        [DataMemberAttribute()]
+        [EdmRelationshipNavigationPropertyAttribute("SalesAndMonitoringModel", "FK_Privilege_tbl_DB_tbl", "DB_tbl")]
+        public DB_tbl DB_tbl {
+            get {
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<DB_tbl>("SalesAndMonitoringModel.FK_Privilege_tbl_DB_tbl", "DB_tbl").Value;
+            }
+            set {
+                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<DB_tbl>("SalesAndMonitoringModel.FK_Privilege_tbl_DB_tbl", "DB_tbl").Value = value;
+            }
+        }
+        [BrowsableAttribute(false)]
+        [DataMemberAttribute()]
+        public EntityReference<DB_tbl> DB_tblReference {
+            get {
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<DB_tbl>("SalesAndMonitoringModel.FK_Privilege_tbl_DB_tbl", "DB_tbl");
+            }
+            set {
+                if ((value != null)) {
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<DB_tbl>("SalesAndMonitoringModel.FK_Privilege_tbl_DB_tbl", "DB_tbl", value);
+                }
+            }
+        }
+        
+        [XmlIgnoreAttribute()]
+        [SoapIgnoreAttribute()]
+        [DataMemberAttribute()]
+        [EdmRelationshipNavigationPropertyAttribute("SalesAndMonitoringModel", "FK_Privilege_tbl_Sub_Priv_tbl", "Sub_Priv_tbl")]
+        public Sub_Priv_tbl Sub_Priv_tbl {
+            get {
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Sub_Priv_tbl>("SalesAndMonitoringModel.FK_Privilege_tbl_Sub_Priv_tbl", "Sub_Priv_tbl").Value;
+            }
+            set {
+                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Sub_Priv_tbl>("SalesAndMonitoringModel.FK_Privilege_tbl_Sub_Priv_tbl", "Sub_Priv_tbl").Value = value;
+            }
+        }
+        [BrowsableAttribute(false)]
+        [DataMemberAttribute()]
+        public EntityReference<Sub_Priv_tbl> Sub_Priv_tblReference {
+            get {
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Sub_Priv_tbl>("SalesAndMonitoringModel.FK_Privilege_tbl_Sub_Priv_tbl", "Sub_Priv_tbl");
+            }
+            set {
+                if ((value != null)) {
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Sub_Priv_tbl>("SalesAndMonitoringModel.FK_Privilege_tbl_Sub_Priv_tbl", "Sub_Priv_tbl", value);
+                }
+            }
+        }
+        
+        [XmlIgnoreAttribute()]
+        [SoapIgnoreAttribute()]
+        [DataMemberAttribute()]
+        [EdmRelationshipNavigationPropertyAttribute("SalesAndMonitoringModel", "FK_Privilege_tbl_User_tbl", "User_tbl")]
+        public User_tbl User_tbl {
+            get {
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<User_tbl>("SalesAndMonitoringModel.FK_Privilege_tbl_User_tbl", "User_tbl").Value;
+            }
+            set {
+                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<User_tbl>("SalesAndMonitoringModel.FK_Privilege_tbl_User_tbl", "User_tbl").Value = value;
+            }
+        }
+        [BrowsableAttribute(false)]
+        [DataMemberAttribute()]
+        public EntityReference<User_tbl> User_tblReference {
+            get {
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<User_tbl>("SalesAndMonitoringModel.FK_Privilege_tbl_User_tbl", "User_tbl");
+            }
+            set {
+                if ((value != null)) {
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<User_tbl>("SalesAndMonitoringModel.FK_Privilege_tbl_User_tbl", "User_tbl", value);
+                }
+            }
+        }
+
+        #endregion
+    }
+}
