@@ -1,3 +1,20 @@
+[assembly: System.Data.Objects.DataClasses.EdmSchemaAttribute()]
+#region EDM Relationship Metadata
+
+[assembly: System.Data.Objects.DataClasses.EdmRelationshipAttribute("SalesAndMonitoringModel", "FK_Orders_Customers", "Customer", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(SalesAndMonitoring.Database.Customer), "Order", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(SalesAndMonitoring.Database.Order), true)]
+[assembly: System.Data.Objects.DataClasses.EdmRelationshipAttribute("SalesAndMonitoringModel", "FK_Orders_Employees", "Employee", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(SalesAndMonitoring.Database.Employee), "Order", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(SalesAndMonitoring.Database.Order), true)]
+[assembly: System.Data.Objects.DataClasses.EdmRelationshipAttribute("SalesAndMonitoringModel", "FK_Payment_Orders", "Order", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(SalesAndMonitoring.Database.Order), "Payment", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(SalesAndMonitoring.Database.Payment), true)]
+[assembly: System.Data.Objects.DataClasses.EdmRelationshipAttribute("SalesAndMonitoringModel", "FK_Order_Details_Orders", "Order", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(SalesAndMonitoring.Database.Order), "Order_Detail", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(SalesAndMonitoring.Database.Order_Detail), true)]
+[assembly: System.Data.Objects.DataClasses.EdmRelationshipAttribute("SalesAndMonitoringModel", "FK_Order_Details_Products", "Product", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(SalesAndMonitoring.Database.Product), "Order_Detail", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(SalesAndMonitoring.Database.Order_Detail), true)]
+[assembly: System.Data.Objects.DataClasses.EdmRelationshipAttribute("SalesAndMonitoringModel", "FK_Privilege_tbl_DB_tbl", "DB_tbl", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(SalesAndMonitoring.Database.DB_tbl), "Privilege_tbl", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(SalesAndMonitoring.Database.Privilege_tbl), true)]
+[assembly: System.Data.Objects.DataClasses.EdmRelationshipAttribute("SalesAndMonitoringModel", "FK_Privilege_tbl_Sub_Priv_tbl", "Sub_Priv_tbl", System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(SalesAndMonitoring.Database.Sub_Priv_tbl), "Privilege_tbl", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(SalesAndMonitoring.Database.Privilege_tbl), true)]
+[assembly: System.Data.Objects.DataClasses.EdmRelationshipAttribute("SalesAndMonitoringModel", "FK_Privilege_tbl_User_tbl", "User_tbl", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(SalesAndMonitoring.Database.User_tbl), "Privilege_tbl", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(SalesAndMonitoring.Database.Privilege_tbl), true)]
+[assembly: System.Data.Objects.DataClasses.EdmRelationshipAttribute("SalesAndMonitoringModel", "FK_Products_Suppliers", "Supplier", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(SalesAndMonitoring.Database.Supplier), "Product", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(SalesAndMonitoring.Database.Product), true)]
+[assembly: System.Data.Objects.DataClasses.EdmRelationshipAttribute("SalesAndMonitoringModel", "FK_Remittance_User_tbl", "User_tbl", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(SalesAndMonitoring.Database.User_tbl), "Remittance", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(SalesAndMonitoring.Database.Remittance), true)]
+[assembly: System.Data.Objects.DataClasses.EdmRelationshipAttribute("SalesAndMonitoringModel", "FK_RemittanceDetail_Remittance", "Remittance", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(SalesAndMonitoring.Database.Remittance), "RemittanceDetail", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(SalesAndMonitoring.Database.RemittanceDetail), true)]
+
+#endregion
+
 namespace SalesAndMonitoring.Database
 {
     using System;
@@ -704,5 +721,115 @@ using System.Xml.Serialization;
         }
 
         #endregion
+    }
+    
+    [EdmEntityTypeAttribute(NamespaceName="SalesAndMonitoringModel", Name="Customer")]
+    [Serializable()]
+    [DataContractAttribute(IsReference=true)]
+    public class Customer : EntityObject
+    {
+        [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [DataMemberAttribute()]
+        public int CustomerID {
+            get {
+                return _CustomerID;
+            }
+            set {
+                if ((_CustomerID != value)) {
+                    this.ReportPropertyChanging("CustomerID");
+                    _CustomerID = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("CustomerID");
+                }
+            }
+        }
+        private int _CustomerID;
+    }
+    
+    [EdmEntityTypeAttribute(NamespaceName="SalesAndMonitoringModel", Name="Employee")]
+    [Serializable()]
+    [DataContractAttribute(IsReference=true)]
+    public class Employee : EntityObject
+    {
+        [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [DataMemberAttribute()]
+        public int EmployeeID {
+            get {
+                return _EmployeeID;
+            }
+            set {
+                if ((_EmployeeID != value)) {
+                    this.ReportPropertyChanging("EmployeeID");
+                    _EmployeeID = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("EmployeeID");
+                }
+            }
+        }
+        private int _EmployeeID;
+    }
+    
+    [EdmEntityTypeAttribute(NamespaceName="SalesAndMonitoringModel", Name="Supplier")]
+    [Serializable()]
+    [DataContractAttribute(IsReference=true)]
+    public class Supplier : EntityObject
+    {
+        [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [DataMemberAttribute()]
+        public int SupplierID {
+            get {
+                return _SupplierID;
+            }
+            set {
+                if ((_SupplierID != value)) {
+                    this.ReportPropertyChanging("SupplierID");
+                    _SupplierID = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("SupplierID");
+                }
+            }
+        }
+        private int _SupplierID;
+    }
+    
+    [EdmEntityTypeAttribute(NamespaceName="SalesAndMonitoringModel", Name="DB_tbl")]
+    [Serializable()]
+    [DataContractAttribute(IsReference=true)]
+    public class DB_tbl : EntityObject
+    {
+        [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [DataMemberAttribute()]
+        public int ID {
+            get {
+                return _ID;
+            }
+            set {
+                if ((_ID != value)) {
+                    this.ReportPropertyChanging("ID");
+                    _ID = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("ID");
+                }
+            }
+        }
+        private int _ID;
+    }
+    
+    [EdmEntityTypeAttribute(NamespaceName="SalesAndMonitoringModel", Name="Sub_Priv_tbl")]
+    [Serializable()]
+    [DataContractAttribute(IsReference=true)]
+    public class Sub_Priv_tbl : EntityObject
+    {
+        [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [DataMemberAttribute()]
+        public int ID {
+            get {
+                return _ID;
+            }
+            set {
+                if ((_ID != value)) {
+                    this.ReportPropertyChanging("ID");
+                    _ID = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("ID");
+                }
+            }
+        }
+        private int _ID;
     }
 }
