@@ -25,6 +25,159 @@ using System.Data.Objects.DataClasses;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
+    public partial class SalesAndMonitoringEntities : ObjectContext
+    {
+        public SalesAndMonitoringEntities() : base("name=SalesAndMonitoringEntities", "SalesAndMonitoringEntities")
+        {
+            this.ContextOptions.LazyLoadingEnabled = true;
+        }
+
+        public SalesAndMonitoringEntities(string connectionString) : base(connectionString, "SalesAndMonitoringEntities")
+        {
+            this.ContextOptions.LazyLoadingEnabled = true;
+        }
+        
+        public ObjectSet<Order> Orders {
+            get {
+                if ((_Orders == null)) {
+                    _Orders = base.CreateObjectSet<Order>("Orders");
+                }
+                return _Orders;
+            }
+        }
+        private ObjectSet<Order> _Orders;
+        
+        public ObjectSet<Order_Detail> Order_Details {
+            get {
+                if ((_Order_Details == null)) {
+                    _Order_Details = base.CreateObjectSet<Order_Detail>("Order_Details");
+                }
+                return _Order_Details;
+            }
+        }
+        private ObjectSet<Order_Detail> _Order_Details;
+        
+        public ObjectSet<Payment> Payments {
+            get {
+                if ((_Payments == null)) {
+                    _Payments = base.CreateObjectSet<Payment>("Payments");
+                }
+                return _Payments;
+            }
+        }
+        private ObjectSet<Payment> _Payments;
+        
+        public ObjectSet<Product> Products {
+            get {
+                if ((_Products == null)) {
+                    _Products = base.CreateObjectSet<Product>("Products");
+                }
+                return _Products;
+            }
+        }
+        private ObjectSet<Product> _Products;
+        
+        public ObjectSet<Supplier> Suppliers {
+            get {
+                if ((_Suppliers == null)) {
+                    _Suppliers = base.CreateObjectSet<Supplier>("Suppliers");
+                }
+                return _Suppliers;
+            }
+        }
+        private ObjectSet<Supplier> _Suppliers;
+        
+        public ObjectSet<Customer> Customers {
+            get {
+                if ((_Customers == null)) {
+                    _Customers = base.CreateObjectSet<Customer>("Customers");
+                }
+                return _Customers;
+            }
+        }
+        private ObjectSet<Customer> _Customers;
+        
+        public ObjectSet<Employee> Employees {
+            get {
+                if ((_Employees == null)) {
+                    _Employees = base.CreateObjectSet<Employee>("Employees");
+                }
+                return _Employees;
+            }
+        }
+        private ObjectSet<Employee> _Employees;
+        
+        public ObjectSet<Remittance> Remittances {
+            get {
+                if ((_Remittances == null)) {
+                    _Remittances = base.CreateObjectSet<Remittance>("Remittances");
+                }
+                return _Remittances;
+            }
+        }
+        private ObjectSet<Remittance> _Remittances;
+        
+        public ObjectSet<RemittanceDetail> RemittanceDetails {
+            get {
+                if ((_RemittanceDetails == null)) {
+                    _RemittanceDetails = base.CreateObjectSet<RemittanceDetail>("RemittanceDetails");
+                }
+                return _RemittanceDetails;
+            }
+        }
+        private ObjectSet<RemittanceDetail> _RemittanceDetails;
+        
+        public ObjectSet<Vendor> Vendors {
+            get {
+                if ((_Vendors == null)) {
+                    _Vendors = base.CreateObjectSet<Vendor>("Vendors");
+                }
+                return _Vendors;
+            }
+        }
+        private ObjectSet<Vendor> _Vendors;
+        
+        public ObjectSet<User_tbl> User_tbl {
+            get {
+                if ((_User_tbl == null)) {
+                    _User_tbl = base.CreateObjectSet<User_tbl>("User_tbl");
+                }
+                return _User_tbl;
+            }
+        }
+        private ObjectSet<User_tbl> _User_tbl;
+        
+        public ObjectSet<Privilege_tbl> Privilege_tbl {
+            get {
+                if ((_Privilege_tbl == null)) {
+                    _Privilege_tbl = base.CreateObjectSet<Privilege_tbl>("Privilege_tbl");
+                }
+                return _Privilege_tbl;
+            }
+        }
+        private ObjectSet<Privilege_tbl> _Privilege_tbl;
+        
+        public ObjectSet<DB_tbl> DB_tbl {
+            get {
+                if ((_DB_tbl == null)) {
+                    _DB_tbl = base.CreateObjectSet<DB_tbl>("DB_tbl");
+                }
+                return _DB_tbl;
+            }
+        }
+        private ObjectSet<DB_tbl> _DB_tbl;
+        
+        public ObjectSet<Sub_Priv_tbl> Sub_Priv_tbl {
+            get {
+                if ((_Sub_Priv_tbl == null)) {
+                    _Sub_Priv_tbl = base.CreateObjectSet<Sub_Priv_tbl>("Sub_Priv_tbl");
+                }
+                return _Sub_Priv_tbl;
+            }
+        }
+        private ObjectSet<Sub_Priv_tbl> _Sub_Priv_tbl;
+    }
+    
     [EdmEntityTypeAttribute(NamespaceName="SalesAndMonitoringModel", Name="Order")]
     [Serializable()]
     [DataContractAttribute(IsReference=true)]
