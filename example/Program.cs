@@ -33,6 +33,7 @@ namespace SalesAndMonitoring.Example
                 order.CustomerName = "Acme Trading";
                 order.OrderDate = new DateTime(2026, 12, 1);
                 order.DeliveryDate = new DateTime(2026, 12, 3);
+                order.BillingDate = new DateTime(2026, 12, 4);
                 order.Term = 30;
                 foreach (var line in new[] { new { Id = 1, Name = "Paper", Price = 12.50m, Qty = (short)4 }, new { Id = 2, Name = "Ink", Price = 30.00m, Qty = (short)1 } })
                 {
@@ -99,6 +100,16 @@ namespace SalesAndMonitoring.Example
                 }
                 foreach (var vendor in db.Vendors)
                     Console.WriteLine("Vendor {0}: {1}, {2}", vendor.ShipperID, vendor.CompanyName, vendor.Phone);
+
+                Console.WriteLine("GetOrderList:");
+                foreach (var row in db.GetOrderList())
+                    Console.WriteLine("  invoice {0}, {1}: {2:0.00}, delivered {3:yyyy-MM-dd}", row.InvoiceID, row.CustomerName, row.Amount, row.DeliveryDate);
+                Console.WriteLine("GetBilling:");
+                foreach (var row in db.GetBilling())
+                    Console.WriteLine("  invoice {0}, {1}: {2:0.00}, billed {3:yyyy-MM-dd}", row.InvoiceID, row.CustomerName, row.Amount, row.BillingDate);
+                Console.WriteLine("GetAccountReceivable:");
+                foreach (var row in db.GetAccountReceivable())
+                    Console.WriteLine("  invoice {0}, {1}: {2:0.00} due, delivered {3:yyyy-MM-dd}, term {4} days", row.InvoiceID, row.CustomerName, row.Amount, row.DeliveryDate, row.Term);
             }
         }
     }

@@ -176,6 +176,21 @@ using System.Xml.Serialization;
             }
         }
         private ObjectSet<Sub_Priv_tbl> _Sub_Priv_tbl;
+        
+        public ObjectResult<GetOrderList_Result> GetOrderList()
+        {
+            return base.ExecuteFunction<GetOrderList_Result>("GetOrderList");
+        }
+        
+        public ObjectResult<GetBilling_Result> GetBilling()
+        {
+            return base.ExecuteFunction<GetBilling_Result>("GetBilling");
+        }
+        
+        public ObjectResult<GetAccountReceivable_Result> GetAccountReceivable()
+        {
+            return base.ExecuteFunction<GetAccountReceivable_Result>("GetAccountReceivable");
+        }
     }
     
     [EdmEntityTypeAttribute(NamespaceName="SalesAndMonitoringModel", Name="Order")]
