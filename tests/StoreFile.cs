@@ -22,7 +22,7 @@ namespace SalesAndMonitoring.Tests
         {
             string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".db");
             connectionString = "metadata=res://*/SalesMonitoringModel.csdl|res://*/SalesMonitoringModel.ssdl|res://*/SalesMonitoringModel.msl;"
-                + "provider=System.Data.SQLite;provider connection string=\"data source=" + path + ";foreign keys=True\"";
+                + "provider=System.Data.SQLite;provider connection string=\"data source=" + path + ";foreign keys=True;DefaultDbType=Int32\"";
             using (var db = Open())
             {
                 var store = ((EntityConnection)db.Connection).StoreConnection;

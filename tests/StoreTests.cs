@@ -64,6 +64,13 @@ namespace SalesAndMonitoring.Tests
                 Assert.Equal(20.75m, payment.AmountPaid);
                 Assert.Same(order, payment.Order);
             }
+
+            using (var db = store.Open())
+            {
+                var order = db.Orders.Include("Order_Details").Include("Payments").Single();
+                Assert.Equal(new[] { 11, 12 }, order.Order_Details.Select(l => l.OrderDetailID).OrderBy(id => id));
+                Assert.Equal(20.75m, order.Payments.Single().AmountPaid);
+            }
         }
 
         [StoreFact]
