@@ -6,8 +6,8 @@ using Xunit;
 namespace SalesAndMonitoring.Tests
 {
     // The three reports over orders in several states: order 1 is billed and part paid, with a plain, a
-    // void, a returned and a discounted line; order 2 is billed and paid, with a discounted line whose
-    // amount needs rounding; order 3 has no lines, no billing date and no payment.
+    // void, a returned and two discounted lines, one of them with a half cent; order 2 is billed and paid,
+    // with a discounted line whose amount needs rounding; order 3 has no lines, no billing date and no payment.
     public class ReportTests
     {
         readonly StoreFile store = new StoreFile();
@@ -26,6 +26,7 @@ namespace SalesAndMonitoring.Tests
                 returned.IsReturn = true;
                 first.Order_Details.Add(returned);
                 first.Order_Details.Add(Line(14, 20.00m, 2, 0.25f));
+                first.Order_Details.Add(Line(15, 5.35m, 1, 0.5f));
                 first.Payments.Add(Paid(1, 25.00m));
                 var second = NewOrder(2, "B", new DateTime(2026, 12, 2), new DateTime(2026, 12, 6), true);
                 second.Order_Details.Add(Line(21, 12.34m, 3, 0.1f));
@@ -70,7 +71,7 @@ namespace SalesAndMonitoring.Tests
                 var rows = db.GetOrderList().ToList();
                 Assert.Equal(new[] { 1, 2, 3 }, rows.Select(r => r.InvoiceID));
                 Assert.Equal(new[] { "A", "B", "C" }, rows.Select(r => r.CustomerName));
-                Assert.Equal(new decimal?[] { 60.00m, 33.32m, 0m }, rows.Select(r => r.Amount));
+                Assert.Equal(new decimal?[] { 62.68m, 33.32m, 0m }, rows.Select(r => r.Amount));
                 Assert.Equal(new DateTime?[] { new DateTime(2026, 12, 1), new DateTime(2026, 12, 2), null }, rows.Select(r => r.DeliveryDate));
             }
         }
@@ -83,7 +84,7 @@ namespace SalesAndMonitoring.Tests
                 var rows = db.GetBilling().ToList();
                 Assert.Equal(new[] { 1, 2 }, rows.Select(r => r.InvoiceID));
                 Assert.Equal(new[] { "A", "B" }, rows.Select(r => r.CustomerName));
-                Assert.Equal(new decimal?[] { 60.00m, 33.32m }, rows.Select(r => r.Amount));
+                Assert.Equal(new decimal?[] { 62.68m, 33.32m }, rows.Select(r => r.Amount));
                 Assert.Equal(new DateTime?[] { new DateTime(2026, 12, 5), new DateTime(2026, 12, 6) }, rows.Select(r => r.BillingDate));
             }
         }
@@ -96,7 +97,7 @@ namespace SalesAndMonitoring.Tests
                 var rows = db.GetAccountReceivable().ToList();
                 Assert.Equal(new[] { 1, 3 }, rows.Select(r => r.InvoiceID));
                 Assert.Equal(new[] { "A", "C" }, rows.Select(r => r.CustomerName));
-                Assert.Equal(new decimal?[] { 35.00m, 0m }, rows.Select(r => r.Amount));
+                Assert.Equal(new decimal?[] { 37.68m, 0m }, rows.Select(r => r.Amount));
                 Assert.Equal(new DateTime?[] { new DateTime(2026, 12, 1), null }, rows.Select(r => r.DeliveryDate));
                 Assert.Equal(new int?[] { 30, null }, rows.Select(r => r.Term));
             }
