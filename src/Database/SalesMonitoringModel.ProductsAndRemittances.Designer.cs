@@ -16,9 +16,9 @@ namespace SalesAndMonitoring.Database {
         /// </summary>
         /// <param name="productID">Initial value of the ProductID property.</param>
         public static Product CreateProduct(int productID) {
-            Product product1 = new Product();
-            product1.ProductID = productID;
-            return product1;
+            Product product = new Product();
+            product.ProductID = productID;
+            return product;
         }
         /// <summary>
         /// No Metadata Documentation available.
@@ -243,9 +243,9 @@ namespace SalesAndMonitoring.Database {
         /// </summary>
         /// <param name="id">Initial value of the ID property.</param>
         public static Remittance CreateRemittance(int id) {
-            Remittance remittance1 = new Remittance();
-            remittance1.ID = id;
-            return remittance1;
+            Remittance remittance = new Remittance();
+            remittance.ID = id;
+            return remittance;
         }
         /// <summary>
         /// No Metadata Documentation available.
@@ -358,9 +358,9 @@ namespace SalesAndMonitoring.Database {
         /// </summary>
         /// <param name="id">Initial value of the ID property.</param>
         public static RemittanceDetail CreateRemittanceDetail(int id) {
-            RemittanceDetail remittanceDetail1 = new RemittanceDetail();
-            remittanceDetail1.ID = id;
-            return remittanceDetail1;
+            RemittanceDetail remittanceDetail = new RemittanceDetail();
+            remittanceDetail.ID = id;
+            return remittanceDetail;
         }
         /// <summary>
         /// No Metadata Documentation available.
